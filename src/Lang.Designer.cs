@@ -1,4 +1,7 @@
 namespace britevo.Plugin.SectioniT.Lang {
+    using System;
+    
+    
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -47,330 +50,495 @@ namespace britevo.Plugin.SectioniT.Lang {
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e EN_Section_TryRetrieveByName.
+        /// </summary>
         public static string ASK_Section_TryRetrieveByName {
             get {
                 return ResourceManager.GetString("ASK_Section_TryRetrieveByName", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e EN_Selection_SelectFace.
+        /// </summary>
         public static string ASK_Selection_SelectFace {
             get {
                 return ResourceManager.GetString("ASK_Selection_SelectFace", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e &lt; Search &gt;.
+        /// </summary>
         public static string BTN_cerca {
             get {
                 return ResourceManager.GetString("BTN_cerca", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Colora.
+        /// </summary>
         public static string BTN_Colora {
             get {
                 return ResourceManager.GetString("BTN_Colora", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ✦ Evidenzia.
+        /// </summary>
         public static string BTN_Evidenzia {
             get {
                 return ResourceManager.GetString("BTN_Evidenzia", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Import -CRD.
+        /// </summary>
         public static string BTN_ImportFromView {
             get {
                 return ResourceManager.GetString("BTN_ImportFromView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Import -Overwrite.
+        /// </summary>
         public static string BTN_ImportOverwriteData {
             get {
                 return ResourceManager.GetString("BTN_ImportOverwriteData", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ⛭ Isola.
+        /// </summary>
         public static string BTN_Isola {
             get {
                 return ResourceManager.GetString("BTN_Isola", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Nascondi.
+        /// </summary>
         public static string BTN_Nascondi {
             get {
                 return ResourceManager.GetString("BTN_Nascondi", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ¤ Active view.
+        /// </summary>
         public static string BTN_Ribbon_Active {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Active", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e üó Axial -Auth.
+        /// </summary>
         public static string BTN_Ribbon_Auth {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Auth", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Axial.
+        /// </summary>
         public static string BTN_Ribbon_Axial {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Axial", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ® Axial Movable.
+        /// </summary>
         public static string BTN_Ribbon_AxialMove {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_AxialMove", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Centra sezione.
+        /// </summary>
         public static string BTN_Ribbon_Center {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Center", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ˄ Cross view.
+        /// </summary>
         public static string BTN_Ribbon_Cross {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Cross", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Face.
+        /// </summary>
         public static string BTN_Ribbon_Face {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Face", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Flip view.
+        /// </summary>
         public static string BTN_Ribbon_Flip {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Flip", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e 🗲 Flip section.
+        /// </summary>
         public static string BTN_Ribbon_FlipSection {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_FlipSection", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Ricostruisci l&apos;elenco delle sezioni nel progetto corrente.
+        /// </summary>
         public static string BTN_Ribbon_FromList {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_FromList", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Horizontal.
+        /// </summary>
         public static string BTN_Ribbon_Horizontal {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Horizontal", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ▼ Sposta indietro.
+        /// </summary>
         public static string BTN_Ribbon_MoveBackward {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_MoveBackward", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ▼ Sposta basso.
+        /// </summary>
         public static string BTN_Ribbon_MoveDown {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_MoveDown", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ▲ Sposta avanti.
+        /// </summary>
         public static string BTN_Ribbon_MoveForward {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_MoveForward", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Name.
+        /// </summary>
         public static string BTN_Ribbon_Name {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Name", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ▣ Auto.
+        /// </summary>
         public static string BTN_Ribbon_Planar {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Planar", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Ruota.
+        /// </summary>
         public static string BTN_Ribbon_Rotate {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Rotate", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Ruota sezione.
+        /// </summary>
         public static string BTN_Ribbon_RotateSection {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_RotateSection", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ˂ Transversal.
+        /// </summary>
         public static string BTN_Ribbon_Transversal {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Transversal", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e About.
+        /// </summary>
         public static string BTN_Ribbon_VersionInfo {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_VersionInfo", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Vertical.
+        /// </summary>
         public static string BTN_Ribbon_Vertical {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_Vertical", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Misc.
+        /// </summary>
         public static string BTN_Ribbon_VideoTutorial {
             get {
                 return ResourceManager.GetString("BTN_Ribbon_VideoTutorial", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Flip via Scope box.
+        /// </summary>
         public static string BTN_Section_FlipViaScopeBox {
             get {
                 return ResourceManager.GetString("BTN_Section_FlipViaScopeBox", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e SO/OG.
+        /// </summary>
         public static string BTN_Section_OverrideGraphics {
             get {
                 return ResourceManager.GetString("BTN_Section_OverrideGraphics", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Rotate.
+        /// </summary>
         public static string BTN_Section_RotateSection {
             get {
                 return ResourceManager.GetString("BTN_Section_RotateSection", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Seleziona per sezionare.
+        /// </summary>
         public static string BTN_SelezionaPerSezionare {
             get {
                 return ResourceManager.GetString("BTN_SelezionaPerSezionare", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Dll not found in execution directory!.
+        /// </summary>
         public static string ERR_AssemblyLoader_DllNotFound {
             get {
                 return ResourceManager.GetString("ERR_AssemblyLoader_DllNotFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Authorization failed: {0}.
+        /// </summary>
         public static string ERR_Auth_Failed {
             get {
                 return ResourceManager.GetString("ERR_Auth_Failed", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e An error occurred: {0}\nDetails: {1}.
+        /// </summary>
         public static string ERR_CompleteExceptionDetails {
             get {
                 return ResourceManager.GetString("ERR_CompleteExceptionDetails", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ERROR: Impossibile trovare o creare una vista 3D. Azione annullata..
+        /// </summary>
         public static string ERR_CreateOrFind3DView {
             get {
                 return ResourceManager.GetString("ERR_CreateOrFind3DView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Disconnection failed: {0}.
+        /// </summary>
         public static string ERR_DisconnectionFailed {
             get {
                 return ResourceManager.GetString("ERR_DisconnectionFailed", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Error: {0}.
+        /// </summary>
         public static string ERR_ErrDuringLogin {
             get {
                 return ResourceManager.GetString("ERR_ErrDuringLogin", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Exception occurred: {0}.
+        /// </summary>
         public static string ERR_Exception_Occurred {
             get {
                 return ResourceManager.GetString("ERR_Exception_Occurred", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Find or Create 3D View failed: {0}.
+        /// </summary>
         public static string ERR_FindOrCreate3DViewFailed {
             get {
                 return ResourceManager.GetString("ERR_FindOrCreate3DViewFailed", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Impossibile costruire ElementId: tipo non supportato..
+        /// </summary>
         public static string ERR_ImpossibileCostruireElementIdNessunCostruttore {
             get {
                 return ResourceManager.GetString("ERR_ImpossibileCostruireElementIdNessunCostruttore", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Impossibile leggere l&apos;ID ({0}). Verifica di avere il plugin aggiornato..
+        /// </summary>
         public static string ERR_ImpossibileLeggereElementId {
             get {
                 return ResourceManager.GetString("ERR_ImpossibileLeggereElementId", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Impossibile trovare il ViewFamilyType per l&apos;isola..
+        /// </summary>
         public static string ERR_ImpossibileTrovareViewFamilyType {
             get {
                 return ResourceManager.GetString("ERR_ImpossibileTrovareViewFamilyType", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Inner: {0}.
+        /// </summary>
         public static string ERR_InnerException {
             get {
                 return ResourceManager.GetString("ERR_InnerException", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Inner: {0}.
+        /// </summary>
         public static string ERR_InnerStackTrace {
             get {
                 return ResourceManager.GetString("ERR_InnerStackTrace", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Invalid operation: {0}.
+        /// </summary>
         public static string ERR_InvalidOperation {
             get {
                 return ResourceManager.GetString("ERR_InvalidOperation", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Operazione non valida: {0}.
+        /// </summary>
         public static string ERR_InvalidOperationView {
             get {
                 return ResourceManager.GetString("ERR_InvalidOperationView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e License issue: {0}\nDetails: {1}.
+        /// </summary>
         public static string ERR_License_IssueDetails {
             get {
                 return ResourceManager.GetString("ERR_License_IssueDetails", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e License expired: {0}.
+        /// </summary>
         public static string ERR_LicenseExpired {
             get {
                 return ResourceManager.GetString("ERR_LicenseExpired", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Error opening link: {0}.
+        /// </summary>
         public static string Err_OpeningLink {
             get {
                 return ResourceManager.GetString("Err_OpeningLink", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Element not found..
+        /// </summary>
         public static string ERR_SectionBoxElementNotFound {
             get {
                 return ResourceManager.GetString("ERR_SectionBoxElementNotFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Error in selection: {0}.
+        /// </summary>
         public static string ERR_Selection_Error {
             get {
                 return ResourceManager.GetString("ERR_Selection_Error", resourceCulture);
@@ -521,558 +689,842 @@ namespace britevo.Plugin.SectioniT.Lang {
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ERRORE: Impossibile trovare il Fill Pattern compatibile (&quot;Solid fill&quot;). Azione annullata..
+        /// </summary>
         public static string ERR_SolidFillPatternNotFound {
             get {
                 return ResourceManager.GetString("ERR_SolidFillPatternNotFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea sezione.
+        /// </summary>
         public static string GEN_CreaSezione {
             get {
                 return ResourceManager.GetString("GEN_CreaSezione", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e In file.
+        /// </summary>
         public static string GEN_InFile {
             get {
                 return ResourceManager.GetString("GEN_InFile", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Line.
+        /// </summary>
         public static string GEN_Line {
             get {
                 return ResourceManager.GetString("GEN_Line", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Method.
+        /// </summary>
         public static string GEN_Method {
             get {
                 return ResourceManager.GetString("GEN_Method", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ↕ Move.
+        /// </summary>
         public static string GEN_Move {
             get {
                 return ResourceManager.GetString("GEN_Move", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Open.
+        /// </summary>
         public static string GEN_Open {
             get {
                 return ResourceManager.GetString("GEN_Open", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Source.
+        /// </summary>
         public static string GEN_Source {
             get {
                 return ResourceManager.GetString("GEN_Source", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e StackTrace.
+        /// </summary>
         public static string GEN_StackTrace {
             get {
                 return ResourceManager.GetString("GEN_StackTrace", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Target Site.
+        /// </summary>
         public static string GEN_TargetSite {
             get {
                 return ResourceManager.GetString("GEN_TargetSite", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Categoria.
+        /// </summary>
         public static string LBL_Categoria {
             get {
                 return ResourceManager.GetString("LBL_Categoria", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Active view.
+        /// </summary>
         public static string LBL_Common_ActiveView {
             get {
                 return ResourceManager.GetString("LBL_Common_ActiveView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Version.
+        /// </summary>
         public static string LBL_Common_Version {
             get {
                 return ResourceManager.GetString("LBL_Common_Version", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e View.
+        /// </summary>
         public static string LBL_Common_View {
             get {
                 return ResourceManager.GetString("LBL_Common_View", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e # Elementi.
+        /// </summary>
         public static string LBL_Conteggio {
             get {
                 return ResourceManager.GetString("LBL_Conteggio", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Nome.
+        /// </summary>
         public static string LBL_Nome {
             get {
                 return ResourceManager.GetString("LBL_Nome", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Template choose ▼.
+        /// </summary>
         public static string LBL_Ribbon_ChooseTemplate {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_ChooseTemplate", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Choose the view template //.
+        /// </summary>
         public static string LBL_Ribbon_ChooseTheViewTemplate {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_ChooseTheViewTemplate", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e From 1 to ….
+        /// </summary>
         public static string LBL_Ribbon_SelectNumber {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_SelectNumber", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Seleziona l&apos;opzione..
+        /// </summary>
         public static string LBL_Ribbon_SelectOption {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_SelectOption", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Tutorials //.
+        /// </summary>
         public static string LBL_Ribbon_Tutorials {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_Tutorials", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Type Name.
+        /// </summary>
         public static string LBL_Ribbon_TypeName {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_TypeName", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Update.
+        /// </summary>
         public static string LBL_Ribbon_Version {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_Version", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e View Template.
+        /// </summary>
         public static string LBL_Ribbon_ViewTemplate {
             get {
                 return ResourceManager.GetString("LBL_Ribbon_ViewTemplate", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Aggiorna sezione esistente.
+        /// </summary>
         public static string MSG_AggiornaSezioneEsistente {
             get {
                 return ResourceManager.GetString("MSG_AggiornaSezioneEsistente", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Are you sure you want to disconnect {0} device(s)?.
+        /// </summary>
         public static string MSG_AreYouSureToDisconnectDevice {
             get {
                 return ResourceManager.GetString("MSG_AreYouSureToDisconnectDevice", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Authorization failed
+        ///
+        ///Details: {0}.
+        /// </summary>
         public static string MSG_Auth_FailedDetails {
             get {
                 return ResourceManager.GetString("MSG_Auth_FailedDetails", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Button pressed.
+        /// </summary>
         public static string MSG_Button_Pressed {
             get {
                 return ResourceManager.GetString("MSG_Button_Pressed", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e {0} not found in {1}.
+        /// </summary>
         public static string MSG_Common_NotFoundInDocument {
             get {
                 return ResourceManager.GetString("MSG_Common_NotFoundInDocument", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Please specify a valid {0} Name..
+        /// </summary>
         public static string MSG_Common_SpecifyValidName {
             get {
                 return ResourceManager.GetString("MSG_Common_SpecifyValidName", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Do you really want to disconnect the selected device?.
+        /// </summary>
         public static string MSG_ConfirmDisconnection {
             get {
                 return ResourceManager.GetString("MSG_ConfirmDisconnection", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Hidden {0} elements.
+        /// </summary>
         public static string MSG_HideElements {
             get {
                 return ResourceManager.GetString("MSG_HideElements", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Highlighted {0} elements.
+        /// </summary>
         public static string MSG_HighlightElements {
             get {
                 return ResourceManager.GetString("MSG_HighlightElements", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Isolated {0} categories.
+        /// </summary>
         public static string MSG_IsolateCategories3DView {
             get {
                 return ResourceManager.GetString("MSG_IsolateCategories3DView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e License expired: {0}.
+        /// </summary>
         public static string MSG_LicenseExpired {
             get {
                 return ResourceManager.GetString("MSG_LicenseExpired", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Nessun elemento trovato.
+        /// </summary>
         public static string MSG_NoElementFound {
             get {
                 return ResourceManager.GetString("MSG_NoElementFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Nessun Id trovato..
+        /// </summary>
         public static string MSG_NoIdFound {
             get {
                 return ResourceManager.GetString("MSG_NoIdFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Nessun elemento trovato per gli ID specificati..
+        /// </summary>
         public static string MSG_NoItemsFoundForIDs {
             get {
                 return ResourceManager.GetString("MSG_NoItemsFoundForIDs", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e No items found to hide..
+        /// </summary>
         public static string MSG_NoItemsToHide {
             get {
                 return ResourceManager.GetString("MSG_NoItemsToHide", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Please select a device to disconnect.
+        /// </summary>
         public static string MSG_PleaseSelectDeviceToDisconnect {
             get {
                 return ResourceManager.GetString("MSG_PleaseSelectDeviceToDisconnect", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Reset ClashColors.
+        /// </summary>
         public static string MSG_ResetClashColors {
             get {
                 return ResourceManager.GetString("MSG_ResetClashColors", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Reset view.
+        /// </summary>
         public static string MSG_ResetView {
             get {
                 return ResourceManager.GetString("MSG_ResetView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Please login from About menu first.
+        /// </summary>
         public static string MSG_Ribbon_PleaseLogin {
             get {
                 return ResourceManager.GetString("MSG_Ribbon_PleaseLogin", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Auto pressed.
+        /// </summary>
         public static string MSG_Section_AutoPressed {
             get {
                 return ResourceManager.GetString("MSG_Section_AutoPressed", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Planar pressed.
+        /// </summary>
         public static string MSG_Section_PlanarPressed {
             get {
                 return ResourceManager.GetString("MSG_Section_PlanarPressed", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Updated crop box for Auto section type View  {0,-30} Section Box {0,-30}.
+        /// </summary>
         public static string MSG_Section_UpdateCropBox {
             get {
                 return ResourceManager.GetString("MSG_Section_UpdateCropBox", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Revit Element ID: {0}
+        ///External ID: {1}
+        ///Categoria: {2}.
+        /// </summary>
         public static string MSG_SelectedItems_Message {
             get {
                 return ResourceManager.GetString("MSG_SelectedItems_Message", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Select an element for a new section: .
+        /// </summary>
         public static string MSG_Selection_NowSelectElement {
             get {
                 return ResourceManager.GetString("MSG_Selection_NowSelectElement", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Select a face for a new section.
+        /// </summary>
         public static string MSG_Selection_NowSelectFace {
             get {
                 return ResourceManager.GetString("MSG_Selection_NowSelectFace", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Please select a valid RevitLinkInstance or an element inside a RevitLinkInstance..
+        /// </summary>
         public static string MSG_Selection_SelectRevitLinkOrElement {
             get {
                 return ResourceManager.GetString("MSG_Selection_SelectRevitLinkOrElement", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e 3D view {0} is not a SectionView.\nPlease select another view.
+        /// </summary>
         public static string MSG_View_NotSection {
             get {
                 return ResourceManager.GetString("MSG_View_NotSection", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Warning: {0}.
+        /// </summary>
         public static string MSG_Warning {
             get {
                 return ResourceManager.GetString("MSG_Warning", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Make the selected section (from list) active view..
+        /// </summary>
         public static string TIP_Ribbon_Active {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Active", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o aggiorna una sezione lungo l&apos;asse della vista corrente (Current active view)..
+        /// </summary>
         public static string TIP_Ribbon_Axial {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Axial", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Centra la presente section view..
+        /// </summary>
         public static string TIP_Ribbon_Center {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Center", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o aggiorna una cross view della vista 3D selezionata(Cross view) basandosi su di una faccia di un solido..
+        /// </summary>
         public static string TIP_Ribbon_Cross {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Cross", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Nome sezione completo.
+        /// </summary>
         public static string TIP_Ribbon_EnterName {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_EnterName", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o Aggiorna una cross view della vista 3D selezionata(Cross view) basandosi su di una faccia di un solido.
+        /// </summary>
         public static string TIP_Ribbon_Face {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Face", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Ricrea un&apos;altra section view cambiando il verso dello Z-axis.
+        /// </summary>
         public static string TIP_Ribbon_Flip {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Flip", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Ricostruisci l&apos;elenco delle sezioni nel progetto corrente.
+        /// </summary>
         public static string TIP_Ribbon_FromList {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_FromList", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o aggiorna una sezione lungo l&apos;asse globale orizzontale della stanza (quello &quot;più lungo&quot;).
+        /// </summary>
         public static string TIP_Ribbon_Horizontal {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Horizontal", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Sposta la sezione di 0.3 metri indietro lungo la direzione della vista e aggiorna la crop della sezione.
+        /// </summary>
         public static string TIP_Ribbon_MoveBackward {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_MoveBackward", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Sposta la sezione di 0.3 metri in avanti lungo la direzione della vista e aggiorna la crop della sezione.
+        /// </summary>
         public static string TIP_Ribbon_MoveForward {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_MoveForward", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Cambia nome della sezione e vista associata.
+        /// </summary>
         public static string TIP_Ribbon_Name {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Name", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o Aggiorna una planar view lungo l&apos;asse globale della progetto (Plan view).
+        /// </summary>
         public static string TIP_Ribbon_Planar {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Planar", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Ruota la sezione attraverso dei 45° gradi.
+        /// </summary>
         public static string TIP_Ribbon_Rotate {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Rotate", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Seleziona la vista corrente, in altenativa premi per selezionarne una..
+        /// </summary>
         public static string TIP_Ribbon_SelectView {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_SelectView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o aggiorna una sezione lungo l&apos;asse trasversale della vista corrente (transversal to current active view).
+        /// </summary>
         public static string TIP_Ribbon_Transversal {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_Transversal", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Informazioni sul plugin e il suo autore.
+        /// </summary>
         public static string TIP_Ribbon_VersionInfo {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_VersionInfo", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Crea o aggiorna una sezione lungo l&apos;asse globale verticale della stanza (quello &quot;più corto&quot;).
+        /// </summary>
         public static string TIP_Ribbon_VerticalDlg {
             get {
                 return ResourceManager.GetString("TIP_Ribbon_VerticalDlg", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Find or Create 3D View.
+        /// </summary>
         public static string TRAN_FindOrCreate3DView {
             get {
                 return ResourceManager.GetString("TRAN_FindOrCreate3DView", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Find or Create 3D View by Selection.
+        /// </summary>
         public static string TRAN_FindOrCreate3DViewBySelection {
             get {
                 return ResourceManager.GetString("TRAN_FindOrCreate3DViewBySelection", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Override ClashColors.
+        /// </summary>
         public static string TRAN_OverrideClashColors {
             get {
                 return ResourceManager.GetString("TRAN_OverrideClashColors", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Select and Zoom.
+        /// </summary>
         public static string TRAN_SelectAndZoom {
             get {
                 return ResourceManager.GetString("TRAN_SelectAndZoom", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e No Id Found.
+        /// </summary>
         public static string TTL_Category_NoIdFound {
             get {
                 return ResourceManager.GetString("TTL_Category_NoIdFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Superato il limite di 3 dispositivi.\n Impossibile procedere.
+        ///\nRilascia uno dei tuoi posti dal menu &quot;About&quot;//.
+        /// </summary>
         public static string TTL_DeviceLimitExceeded {
             get {
                 return ResourceManager.GetString("TTL_DeviceLimitExceeded", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Error.
+        /// </summary>
         public static string TTL_Error_Generic {
             get {
                 return ResourceManager.GetString("TTL_Error_Generic", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e ID List Found.
+        /// </summary>
         public static string TTL_ID_ListFound {
             get {
                 return ResourceManager.GetString("TTL_ID_ListFound", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Items not found.
+        /// </summary>
         public static string TTL_ItemsNotFound_Title {
             get {
                 return ResourceManager.GetString("TTL_ItemsNotFound_Title", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e License issue.
+        /// </summary>
         public static string TTL_License_Issue {
             get {
                 return ResourceManager.GetString("TTL_License_Issue", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Message.
+        /// </summary>
         public static string TTL_Message {
             get {
                 return ResourceManager.GetString("TTL_Message", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e No Id Found.
+        /// </summary>
         public static string TTL_NoIdFound_Title {
             get {
                 return ResourceManager.GetString("TTL_NoIdFound_Title", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e About.
+        /// </summary>
         public static string TTL_Ribbon_About {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_About", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Global UCS.
+        /// </summary>
         public static string TTL_Ribbon_GlobalUcs {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_GlobalUcs", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Import data.
+        /// </summary>
         public static string TTL_Ribbon_ImportData {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_ImportData", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Info.
+        /// </summary>
         public static string TTL_Ribbon_Info {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_Info", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Local UCS.
+        /// </summary>
         public static string TTL_Ribbon_LocalUcs {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_LocalUcs", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Section.
+        /// </summary>
         public static string TTL_Ribbon_Section {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_Section", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e View Name.
+        /// </summary>
         public static string TTL_Ribbon_ViewName {
             get {
                 return ResourceManager.GetString("TTL_Ribbon_ViewName", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Auto.
+        /// </summary>
         public static string TTL_Section_Auto {
             get {
                 return ResourceManager.GetString("TTL_Section_Auto", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Planar.
+        /// </summary>
         public static string TTL_Section_Planar {
             get {
                 return ResourceManager.GetString("TTL_Section_Planar", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Selected Items.
+        /// </summary>
         public static string TTL_SelectedItems_Title {
             get {
                 return ResourceManager.GetString("TTL_SelectedItems_Title", resourceCulture);
             }
         }
         
+        /// <summary>
+        ///   Cerca nel dizionario una stringa tipizzata e Select from list.
+        /// </summary>
         public static string TTL_SelectFromList {
             get {
                 return ResourceManager.GetString("TTL_SelectFromList", resourceCulture);
